@@ -18,7 +18,7 @@ namespace com.lanlaro.imagepicker.listener
 {
 	internal interface OnImageLoaderListener
 	{
-		void onImageLoaded (ArrayList images, ArrayList folders);
+		void onImageLoaded (List images, List folders);
 		void onFailed (Throwable throwable);
 	}
 }
@@ -44,17 +44,17 @@ namespace com.lanlaro.imagepicker.ui.camera
 {
 	internal interface CameraView : common.MvpView
 	{
-		void finishPickImages (ArrayList images);
+		void finishPickImages (List images);
 	}
 
 	internal interface OnImageReadyListener
 	{
-		void onImageReady (ArrayList images);
+		void onImageReady (List images);
 	}
 
 	internal class CameraActivty : AppCompatActivity, CameraView
 	{
-		public void finishPickImages (ArrayList images)
+		public void finishPickImages (List images)
 		{
 			SetResult (Result.Ok, new Intent ().putExtra (Config.EXTRA_IMAGES, images));
 			Finish ();
@@ -69,11 +69,11 @@ namespace com.lanlaro.imagepicker.ui.imagepicker
 	internal interface ImagePickerView : common.MvpView
 	{
 		void showLoading (bool isLoading);
-		void showFetchCompleted (ArrayList images, ArrayList folders);
+		void showFetchCompleted (List images, List folders);
 		void showError (Throwable throwable);
 		void showEmpty ();
 		void showCapturedImage ();
-		void finishPickImages (ArrayList images);
+		void finishPickImages (List images);
 	}
 
 	/// <summary>Lists the device's images on the device's background queue.</summary>
@@ -152,7 +152,7 @@ namespace com.lanlaro.imagepicker.ui.imagepicker
 			Jvm.Call (imageLoader, "loadDeviceImages", "(ZLcom/lanlaro/imagepicker/listener/OnImageLoaderListener;)V", isFolderMode, new Answer (this));
 		}
 
-		public void onDoneSelectImages (ArrayList selectedImages) => View ("finishPickImages", "(Ljava/util/List;)V", selectedImages);
+		public void onDoneSelectImages (List selectedImages) => View ("finishPickImages", "(Ljava/util/List;)V", selectedImages);
 
 		/// <summary>The photo at the path of data's Uri becomes an Image: the pick in camera-only mode, else shown.</summary>
 		public void finishCaptureImage (Context context, Intent data, Config config)
@@ -181,7 +181,7 @@ namespace com.lanlaro.imagepicker.ui.imagepicker
 				this.presenter = presenter;
 			}
 
-			public void onImageLoaded (ArrayList images, ArrayList folders)
+			public void onImageLoaded (List images, List folders)
 			{
 				if (!presenter.isViewAttached ())
 					return;
@@ -205,7 +205,7 @@ namespace com.lanlaro.imagepicker.ui.imagepicker
 	/// <summary>The picker screen; what it shows is kept in the activity's stand-in Screen.</summary>
 	internal class ImagePickerActivity : AppCompatActivity, ImagePickerView
 	{
-		public void finishPickImages (ArrayList images)
+		public void finishPickImages (List images)
 		{
 			SetResult (Result.Ok, new Intent ().putExtra (Config.EXTRA_IMAGES, images));
 			Finish ();
@@ -213,7 +213,7 @@ namespace com.lanlaro.imagepicker.ui.imagepicker
 
 		public void showLoading (bool isLoading) => Screen.Loading = isLoading;
 
-		public void showFetchCompleted (ArrayList images, ArrayList folders)
+		public void showFetchCompleted (List images, List folders)
 		{
 			Screen.Items = folders == null
 				? images.Cast<Image> ().Select (image => image.getPath ()).ToList ()

@@ -16,7 +16,11 @@ namespace java.lang
 
 namespace java.util
 {
-	internal class ArrayList : List<object>
+	internal interface List : System.Collections.IList
+	{
+	}
+
+	internal class ArrayList : List<object>, List
 	{
 	}
 }

@@ -217,9 +217,10 @@ namespace Android.Runtime
 		}
 
 		/// <summary>
-		/// Overloads are told apart by arity and by primitive and array parameters; an object
-		/// parameter takes any reference (Java interfaces are typed object on the Java side, since
-		/// a managed implementation is no C# instance of them).
+		/// Parameters match by their descriptors, a class parameter when the signature's class can
+		/// be passed to it. A parameter typed object takes any reference: a listener or view
+		/// interface is typed so on the Java side, since a managed implementation is no C#
+		/// instance of it. Return types are not compared.
 		/// </summary>
 		static bool Matches (MethodBase method, string signature)
 		{
@@ -229,10 +230,17 @@ namespace Android.Runtime
 				return false;
 			for (int k = 0; k < tokens.Count; k++) {
 				var type = parameters [k].ParameterType;
-				if (tokens [k] [0] == 'L' ? type.IsPrimitive || type.IsArray : Descriptor (type) != tokens [k])
+				if (tokens [k] [0] != 'L' ? Descriptor (type) != tokens [k]
+						: type.IsPrimitive || type.IsArray || (type != typeof (object) && !type.IsAssignableFrom (ClassOfDescriptor (tokens [k]))))
 					return false;
 			}
 			return true;
+		}
+
+		static Type ClassOfDescriptor (string token)
+		{
+			var name = token.Substring (1, token.Length - 2);
+			return name == "java/lang/String" ? typeof (string) : ClassFor (name);
 		}
 
 		static string Descriptor (Type type)
