@@ -27,6 +27,7 @@ namespace ImagePickerBinding.Tests
 			config.ImageTitle = "Images";
 			config.SetToolbarColor ("#FF0000");
 			config.SetStatusBarColor ("#80123456");
+			config.SetProgressBarColor ("Blue");
 
 			Assert.True (config.CameraOnly && config.FolderMode && config.MultipleMode && config.ShowCamera);
 			Assert.Equal (7, config.MaxSize);
@@ -35,6 +36,7 @@ namespace ImagePickerBinding.Tests
 			Assert.Equal ("Images", config.ImageTitle);
 			Assert.Equal (-65536, config.ToolbarColor);
 			Assert.Equal (unchecked ((int) 0x80123456), config.StatusBarColor);
+			Assert.Equal (unchecked ((int) 0xFF0000FF), config.ProgressBarColor);
 		}
 
 		[Theory]

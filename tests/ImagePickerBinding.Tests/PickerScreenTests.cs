@@ -53,6 +53,15 @@ namespace ImagePickerBinding.Tests
 			}
 		}
 
+		/// <summary>An app's own loader: answers the presenter's listener itself, with no images.</summary>
+		sealed class NoImagesLoader : ImageFileLoader
+		{
+			public NoImagesLoader (Android.Content.Context context) : base (context) {}
+
+			public override void LoadDeviceImages (bool isFolderMode, Com.Lanlaro.Imagepicker.Listener.IOnImageLoaderListener listener)
+				=> listener.OnImageLoaded (new List<Image> (), null);
+		}
+
 		static Activity Device (string mediaStorage)
 		{
 			var activity = new Activity ();
@@ -112,6 +121,18 @@ namespace ImagePickerBinding.Tests
 			Assert.Null (presenter.View);
 			empty.Device.RunBackgroundWork ();
 			Assert.Equal (new [] { "loading True" }, detachedView.Calls);
+		}
+
+		[Fact]
+		public void AManagedLoaderAnswersThePresentersListener ()
+		{
+			var view = new RecordingView ();
+			var presenter = new ImagePickerPresenter (new NoImagesLoader (new Activity ()));
+			presenter.AttachView (view);
+
+			presenter.LoadImages (false);
+
+			Assert.Equal (new [] { "loading True", "loading False", "empty" }, view.Calls);
 		}
 
 		[Fact]

@@ -157,7 +157,8 @@ namespace Android.Runtime
 			assembliesSeen = assemblies.Length;
 			classes = new Dictionary<string, Type> ();
 			wrappers = new Dictionary<string, Type> ();
-			foreach (var type in assemblies.Where (a => !a.IsDynamic).SelectMany (Types)) {
+			var bindings = assemblies.Where (a => !a.IsDynamic && (a == typeof (Jvm).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android")));
+			foreach (var type in bindings.SelectMany (Types)) {
 				var register = type.GetCustomAttribute<RegisterAttribute> (false);
 				if (IsJavaSide (type))
 					classes [JavaName (type)] = type;
