@@ -353,7 +353,7 @@ namespace Android.Runtime
 			var peer = PeerOf (handle);
 			var handler = peer == null ? null : ConnectorOf (peer.GetType (), name, signature);
 			if (handler != null)
-				return CallHandler (handler, handle, signature, args);
+				return CallHandler (handler, handle, args);
 			var method = Methods (target.GetType (), false).FirstOrDefault (m => m.Name == name && Matches (m, signature));
 			if (method == null)
 				throw new Java.Lang.Throwable ($"java.lang.AbstractMethodError: {JavaName (target.GetType ())}.{name}{signature}");
@@ -372,7 +372,7 @@ namespace Android.Runtime
 			}
 		}
 
-		static object CallHandler (Delegate handler, IntPtr handle, string signature, object [] args)
+		static object CallHandler (Delegate handler, IntPtr handle, object [] args)
 		{
 			var types = handler.Method.GetParameters ().Select (p => p.ParameterType).ToArray ();
 			var values = new object [types.Length];
