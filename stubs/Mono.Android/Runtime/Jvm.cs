@@ -30,6 +30,7 @@ namespace Android.Runtime
 		static readonly Dictionary<object, IntPtr> handles = new Dictionary<object, IntPtr> (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<IntPtr, IJavaObject> peers = new Dictionary<IntPtr, IJavaObject> ();
 		static readonly List<Member> members = new List<Member> ();
+		static readonly Dictionary<(Type, string, string, bool), IntPtr> memberIds = new Dictionary<(Type, string, string, bool), IntPtr> ();
 		static readonly Dictionary<(Type, string, string), Delegate> connectors = new Dictionary<(Type, string, string), Delegate> ();
 		static Dictionary<string, Type> classes, wrappers;
 		static int assembliesSeen;
@@ -184,6 +185,11 @@ namespace Android.Runtime
 
 		internal static IntPtr MemberId (Type type, string name, string signature, bool isStatic)
 		{
+			var key = (type, name, signature, isStatic);
+			lock (gate) {
+				if (memberIds.TryGetValue (key, out var known))
+					return known;
+			}
 			var member = new Member { Name = name, Signature = signature };
 			if (name == "<init>")
 				member.Method = type.GetConstructors (AnyInstance).FirstOrDefault (c => Matches (c, signature));
@@ -194,8 +200,11 @@ namespace Android.Runtime
 			if (member.Method == null && member.Field == null && IsJavaSide (type))
 				throw new Java.Lang.Throwable ($"java.lang.NoSuchMethodError: {JavaName (type)}.{name}{signature}");
 			lock (gate) {
-				members.Add (member);
-				return new IntPtr (members.Count);
+				if (!memberIds.TryGetValue (key, out var id)) {
+					members.Add (member);
+					memberIds [key] = id = new IntPtr (members.Count);
+				}
+				return id;
 			}
 		}
 
@@ -354,7 +363,7 @@ namespace Android.Runtime
 			var handler = peer == null ? null : ConnectorOf (peer.GetType (), name, signature);
 			if (handler != null)
 				return CallHandler (handler, handle, args);
-			var method = Methods (target.GetType (), false).FirstOrDefault (m => m.Name == name && Matches (m, signature));
+			var method = MemberOf (MemberId (target.GetType (), name, signature, false)).Method;
 			if (method == null)
 				throw new Java.Lang.Throwable ($"java.lang.AbstractMethodError: {JavaName (target.GetType ())}.{name}{signature}");
 			return Invoke (method, target, args);
