@@ -144,13 +144,12 @@ namespace Com.Lanlaro.Imagepicker.UI.Imagepicker
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (isFolderMode);
 			__args [1] = new JValue (listener);
-			if (GetType () == ThresholdType) {
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod  (Handle, id_loadDeviceImages_ZLcom_lanlaro_imagepicker_listener_OnImageLoaderListener_, __args);
-				return;
-			}
-			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadDeviceImages", "(ZLcom/lanlaro/imagepicker/listener/OnImageLoaderListener;)V"), __args);
-			// Keeps the listener alive until after the call so its handle stays valid during the
-			// non-virtual path.
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadDeviceImages", "(ZLcom/lanlaro/imagepicker/listener/OnImageLoaderListener;)V"), __args);
+			// Keeps the listener alive until after the call so its handle stays valid on either
+			// path.
 			global::System.GC.KeepAlive (listener);
 		}
 	}
