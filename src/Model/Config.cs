@@ -1311,26 +1311,26 @@ namespace Com.Lanlaro.Imagepicker.Model
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanlaro.imagepicker.model']/class[@name='Config']/field[@name='EXTRA_CONFIG']"
 		[Register ("EXTRA_CONFIG")]
-		public const string ExtraConfig = (string) "ImagePickerConfig";
+		public const string ExtraConfig = "ImagePickerConfig";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanlaro.imagepicker.model']/class[@name='Config']/field[@name='EXTRA_IMAGES']"
 		[Register ("EXTRA_IMAGES")]
-		public const string ExtraImages = (string) "ImagePickerImages";
+		public const string ExtraImages = "ImagePickerImages";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanlaro.imagepicker.model']/class[@name='Config']/field[@name='RC_CAMERA_PERMISSION']"
 		[Register ("RC_CAMERA_PERMISSION")]
-		public const int RcCameraPermission = (int) 103;
+		public const int RcCameraPermission = 103;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanlaro.imagepicker.model']/class[@name='Config']/field[@name='RC_CAPTURE_IMAGE']"
 		[Register ("RC_CAPTURE_IMAGE")]
-		public const int RcCaptureImage = (int) 101;
+		public const int RcCaptureImage = 101;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanlaro.imagepicker.model']/class[@name='Config']/field[@name='RC_PICK_IMAGES']"
 		[Register ("RC_PICK_IMAGES")]
-		public const int RcPickImages = (int) 100;
+		public const int RcPickImages = 100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanlaro.imagepicker.model']/class[@name='Config']/field[@name='RC_WRITE_EXTERNAL_STORAGE_PERMISSION']"
 		[Register ("RC_WRITE_EXTERNAL_STORAGE_PERMISSION")]
-		public const int RcWriteExternalStoragePermission = (int) 102;
+		public const int RcWriteExternalStoragePermission = 102;
 	}
 }

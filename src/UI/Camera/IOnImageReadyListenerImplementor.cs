@@ -20,7 +20,7 @@ namespace Com.Lanlaro.Imagepicker.UI.Camera {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/lanlaro/imagepicker/ui/camera/OnImageReadyListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// Stored so handlers receive the original event source rather than this peer.
 			this.sender = sender;
 		}

@@ -56,7 +56,7 @@ namespace Com.Lanlaro.Imagepicker.UI.Camera {
 		{
 			// Caches a global ref to the object's runtime class so later method lookups use the
 			// concrete class; the local ref is freed at once to avoid filling the JNI local table.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref        = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -91,7 +91,7 @@ namespace Com.Lanlaro.Imagepicker.UI.Camera {
 			IntPtr native_p0 = JavaList<global::Com.Lanlaro.Imagepicker.Model.Image>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onImageReady_Ljava_util_List_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onImageReady_Ljava_util_List_, __args);
 			// The list converted for the call is a local ref and must be deleted after the call
 			// returns.
 			JNIEnv.DeleteLocalRef (native_p0);

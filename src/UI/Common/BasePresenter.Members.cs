@@ -128,7 +128,7 @@ namespace Com.Lanlaro.Imagepicker.UI.Common {
             global::Com.Lanlaro.Imagepicker.UI.Common.BasePresenter __this = global::Java.Lang.Object.GetObject<global::Com.Lanlaro.Imagepicker.UI.Common.BasePresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The view reference also belongs to the JNI call, so the wrapper must not take it
             // over.
-            global::Java.Lang.Object view = (global::Java.Lang.Object)global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_view, JniHandleOwnership.DoNotTransfer);
+            global::Java.Lang.Object view = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_view, JniHandleOwnership.DoNotTransfer);
             __this.AttachView (view);
         }
 

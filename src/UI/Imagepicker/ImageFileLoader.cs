@@ -128,7 +128,7 @@ namespace Com.Lanlaro.Imagepicker.UI.Imagepicker
 			global::Com.Lanlaro.Imagepicker.UI.Imagepicker.ImageFileLoader __this = global::Java.Lang.Object.GetObject<global::Com.Lanlaro.Imagepicker.UI.Imagepicker.ImageFileLoader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Resolves or wraps the Java listener as the managed interface; a null handle gives a
 			// null listener.
-			global::Com.Lanlaro.Imagepicker.Listener.IOnImageLoaderListener listener = (global::Com.Lanlaro.Imagepicker.Listener.IOnImageLoaderListener)global::Java.Lang.Object.GetObject<global::Com.Lanlaro.Imagepicker.Listener.IOnImageLoaderListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			global::Com.Lanlaro.Imagepicker.Listener.IOnImageLoaderListener listener = global::Java.Lang.Object.GetObject<global::Com.Lanlaro.Imagepicker.Listener.IOnImageLoaderListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.LoadDeviceImages (isFolderMode, listener);
 		}
 
