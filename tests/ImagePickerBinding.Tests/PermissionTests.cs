@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Android.App;
 using Com.Lanlaro.Imagepicker.Helper;
+using Com.Lanlaro.Imagepicker.Model;
 using Xunit;
 
 namespace ImagePickerBinding.Tests
@@ -64,12 +65,12 @@ namespace ImagePickerBinding.Tests
 			var activity = new Activity ();
 			activity.Device.PackageName = "org.example.gallery";
 
-			PermissionHelper.RequestAllPermissions (activity, new [] { Storage, Camera }, 102);
+			PermissionHelper.RequestAllPermissions (activity, new [] { Storage, Camera }, Config.RcWriteExternalStoragePermission);
 			PermissionHelper.OpenAppSettings (activity);
 
 			var request = Assert.Single (activity.PermissionRequests);
 			Assert.Equal (new [] { Storage, Camera }, request.Permissions);
-			Assert.Equal (102, request.RequestCode);
+			Assert.Equal (Config.RcWriteExternalStoragePermission, request.RequestCode);
 			var settings = Assert.Single (activity.StartedActivities);
 			Assert.Equal ("android.settings.APPLICATION_DETAILS_SETTINGS", settings.Action);
 			Assert.Equal ("package:org.example.gallery", settings.Data.ToString ());
